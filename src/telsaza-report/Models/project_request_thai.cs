@@ -212,4 +212,59 @@ namespace braberio.Models
         public string month_11 { get; set; }
         public string month_12 { get; set; }
     }
+
+    public class activitys_data
+    {
+        public string list { get; set; }
+    }
+
+    public class five_data
+    {
+        public string list { get; set; }
+    }
+
+    public class ninths_data
+    {
+        public string list { get; set; }
+    }
+
+    public class tenths_data
+    {
+        public string list { get; set; }
+    }
+
+    public class eleventh_data
+    {
+        public string list { get; set; }
+    }
+
+    public class twelfth_data_detail
+    {
+        public string list { get; set; }
+    }
+
+    public class thirteenth_data
+    {
+        public string list { get; set; }
+    }
+
+    public class sixteen_data
+    {
+        public string list { get; set; }
+    }
+
+    public class seventeenth_datas
+    {
+        public string list { get; set; }
+    }
+
+    public class eighteenths_datas
+    {
+        public string list { get; set; }
+    }
+
+    public class twentieths_datas
+    {
+        public string list { get; set; }
+    }
 }
